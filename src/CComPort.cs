@@ -76,7 +76,6 @@ namespace THMS
             _port.ReadBufferSize = 1024;
             _port.RtsEnable = true;
             _port.DtrEnable = true;
-            _port.ReceivedBytesThreshold = 1;
 
             // Open failures are swallowed; callers learn of them only from the return value.
             try

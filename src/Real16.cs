@@ -2241,9 +2241,7 @@ namespace THMS
 				string s18 = now.ToString("yyyy年MM月dd日");
 				s18 = "\\" + s18 + ".csv";
 				s18 = currentDirectory + s18;
-				// The "hh" format gives a 12-hour clock with no AM/PM marker, so a morning and an
-				// evening reading at the same clock time get the same time text.
-				toCsv(ptrComm, s18, now.ToString(" yyyy年MM月dd日 hh时mm分ss秒"));
+				toCsv(ptrComm, s18, now.ToString(" yyyy年MM月dd日 HH时mm分ss秒"));
 			}
 			// Advances after both success and read failure, so one silent device costs one tick
 			// per cycle and does not block the others.

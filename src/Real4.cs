@@ -244,7 +244,7 @@ namespace THMS
                 string filename = currentTime.ToString("yyyy年MM月dd日");
                 filename = "\\" + filename + ".csv";
                 filename = currentDirectory + filename;
-                toCsv(ptrComm, filename, currentTime.ToString(" yyyy-MM-dd hh:mm:ss"));
+                toCsv(ptrComm, filename, currentTime.ToString(" yyyy-MM-dd HH:mm:ss"));
             }
 
             // Only one device is read per tick, in turn. At a 1000 ms interval with four devices,
