@@ -8,10 +8,11 @@ namespace THMS.Tests
     public class ComSetTests
     {
         [Fact]
-        public void SavingRewritesCommParamForTheNextStart()
+        public void SavingRewritesCommParamAndTheNextPollsUseIt()
         {
             using (var ws = new Workspace())
             {
+                ws.StartSensors("1:253:651");
                 var form = ws.Start();
                 Workspace.Click(form, "LBL_CKSZ");
                 var view = (ComSet)Workspace.View(form);
@@ -31,6 +32,12 @@ namespace THMS.Tests
                 Assert.Equal(19200, saved.m_Baudrate);
                 Assert.Equal(Parity.Even, saved.m_Parity);
                 Assert.Equal(1, saved.m_Intvl);
+
+                Workspace.Click(form, "LBL_REAL");
+                var live = Workspace.LiveView(form);
+                Workspace.Tick(live, 2);
+                Assert.Equal("", Workspace.Find(live, "LBL_INFO1").Text);
+                Assert.Equal("25.3", Workspace.Find(live, "LBL_TEMP1").Text);
 
                 Form1._param = new CommParam();
                 ws.Start();
