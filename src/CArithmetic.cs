@@ -101,7 +101,7 @@ namespace THMS
             byte[] rawdatas = new byte[rawsize];
 
             IntPtr buffer = Marshal.AllocHGlobal(rawsize);
-            Marshal.StructureToPtr(obj, buffer, true);
+            Marshal.StructureToPtr(obj, buffer, false);
             Marshal.Copy(buffer, rawdatas, 0, rawsize);
             Marshal.FreeHGlobal(buffer);        
             return rawdatas;
@@ -114,21 +114,20 @@ namespace THMS
         /// <param name="obj"> 结构体</param>
         public static void ArrayToStruct(byte[] array, ref object obj,int startoffset)
         {
-            // The buffer is read into obj before any data is copied; that first result is
-            // overwritten.
             int size = Marshal.SizeOf(obj);
             IntPtr ptr = Marshal.AllocHGlobal(size);
-            obj = Marshal.PtrToStructure(ptr, obj.GetType());
 
             try
             {
-                // If the copy throws, only the console sees it and obj is built from uninitialised
-                // memory.
+                // If the copy throws, the buffer is freed and the caller gets the exception; obj
+                // is left as it was.
                 Marshal.Copy(array, startoffset, ptr, size);
             }
             catch (Exception e)
             {
                 Console.WriteLine(e.ToString());
+                Marshal.FreeHGlobal(ptr);
+                throw;
             }
             obj = Marshal.PtrToStructure(ptr, obj.GetType());
             Marshal.FreeHGlobal(ptr);

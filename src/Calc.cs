@@ -24,9 +24,8 @@ namespace THMS
             double Pws = 0;
             double ps;
 
-            // The branch tests T >= 0 while the formula subtracts mid_T1, so a kelvin input always
-            // takes the water branch and the ice branch is reached only for negative values.
-            if (T >= 0)
+            // Water above the triple point mid_T1, ice below it.
+            if (T >= mid_T1)
             {
                 ps = mid_A_water * (T - mid_T1) / (T - mid_B_water + mid_C_water * T * T);
             }
@@ -46,7 +45,7 @@ namespace THMS
             double Pw = 0;
             double ps;
 
-            if (Td >= 0)
+            if (Td >= mid_T1)
             {
                 ps = mid_A_water * (Td - mid_T1) / (Td - mid_B_water + mid_C_water * Td * Td);
             }
@@ -69,7 +68,7 @@ namespace THMS
             double Td = 0;
             double k, a;
 
-            if (T >= 0)
+            if (T >= mid_T1)
             {
                 a = mid_A_water * (T - mid_T1) / (T - mid_B_water + mid_C_water * T * T);
             }

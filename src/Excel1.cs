@@ -60,7 +60,7 @@ namespace THMS
                    {
                        // The leading apostrophe makes Excel keep each value as text, so numbers
                        // and times are not reformatted.
-                       excelApp.Cells[xx, yy] = "'" + dgvc.Value.ToString();
+                       excelApp.Cells[xx, yy] = "'" + Convert.ToString(dgvc.Value);
                        yy = yy + 1;
                    }
                }
@@ -75,9 +75,9 @@ namespace THMS
                  excelApp.Application.Workbooks.Add(true).Save();
 
 
-                    // The file name comes from column 4 of grid row 1, with '-', ':' and spaces
-                    // stripped before the "TH-" prefix is added.
-                    string BJSJ = lv.Rows[1].Cells[4].Value.ToString();
+                    // The file name comes from column 4 of the first grid row, with '-', ':' and
+                    // spaces stripped before the "TH-" prefix is added.
+                    string BJSJ = Convert.ToString(lv.Rows[0].Cells[4].Value);
                    
                     BJSJ = BJSJ.Replace("-", string.Empty).Replace(":", string.Empty).Replace(" ", string.Empty);
                       string str2 = "TH-" + BJSJ;

@@ -21,7 +21,7 @@ namespace THMS
         /// </summary>
         public static List<DevInfo> lDots = new List<DevInfo>(128);//串口上存在設備數組
 
-        const string _xmlFile = @"CommParam.xml";
+        static readonly string _xmlFile = AppDomain.CurrentDomain.BaseDirectory + "CommParam.xml";
         const string _xmlInfoFile = @"DevInfo.xml";
         
         public static CommParam _param;
@@ -204,8 +204,7 @@ namespace THMS
 
             //參數讀取
             System.IO.FileInfo fileInfo = new FileInfo(_xmlFile);
-            // CommParam.xml is found relative to the working directory, while DevInfo.xml uses the
-            // executable's directory.
+            // CommParam.xml and DevInfo.xml are both kept in the executable's directory.
             if (fileInfo.Exists)
             {
                 using (FileStream FS = new FileStream(_xmlFile, FileMode.Open))

@@ -449,11 +449,11 @@ namespace THMS
             }
             #endregion
             _com_modbus.ComPort = _comPort;
-            // On failure this returns before the port is closed.
             if (!_com_modbus.SetParameter(s8Addr, ddParam))
             {
                 LBL_INFO1.ForeColor = Color.Red;
                 LBL_INFO1.Text = "设置参数失败.";
+                _comPort.Close();
                 return;
             }
             
@@ -1173,6 +1173,7 @@ namespace THMS
             {
                 LBL_INFO1.Text = "设置修改地址失败.";
                 LBL_INFO1.ForeColor = Color.Red;
+                _comPort.Close();
                 return;
             }
             else
@@ -1197,8 +1198,7 @@ namespace THMS
                 OnParamChanged(ee);
                 UpdateShow();
             }
-            // Closed on the success path. On a rejected change the handler returns above, before
-            // this line.
+            // Closed on the success path. A rejected change closes the port before it returns.
             _comPort.Close();
         }
 

@@ -1652,8 +1652,8 @@ namespace THMS
 
 		/// <summary>
 		/// Applies the colours, sizes the data arrays, works out the page count, hides unused page
-		/// buttons, draws page 1, and then starts polling. The timer must start last, because
-		/// timer1_Tick indexes lT and lH, which do not exist until this method has run.
+		/// buttons, draws page 1, and then starts polling if there is a device. The timer must start
+		/// last, because timer1_Tick indexes lT and lH, which do not exist until this method has run.
 		/// </summary>
 		private void Real16_Load(object sender, EventArgs e)
 		{
@@ -1736,7 +1736,10 @@ namespace THMS
 			}
 			// Drawn once here so the page shows at once, without waiting for the first tick.
 			UpdateFrame();
-			timer1.Start();
+			if (_ldot.Count > 0)
+			{
+				timer1.Start();
+			}
 		}
 
 		/// <summary>

@@ -106,7 +106,10 @@ namespace THMS
             // The screen is drawn once before the timer starts, so unused slots are blanked
             // straight away.
             DrawData();
-            timer1.Start();
+            if (_ldot.Count > 0)
+            {
+                timer1.Start();
+            }
         }
 
         /// <summary>

@@ -139,6 +139,14 @@ namespace THMS.Tests
                 Type(view, "TB_ADDR", "1");
                 Click(view, "LBL_MODIFYREAD");
                 Assert.Equal("读取参数失败.", Info(view));
+                List(view).Items[0].Selected = true;
+                Click(view, "LBL_MODIFYSET");
+                Assert.Equal("设置参数失败.", Info(view));
+                Assert.False(Get<CComPort>(view, "_comPort").IsOpen);
+                Type(view, "TB_MODIFYADDR", "7");
+                Click(view, "LBL_MODIFYADDR");
+                Assert.Equal("设置修改地址失败.", Info(view));
+                Assert.False(Get<CComPort>(view, "_comPort").IsOpen);
                 Assert.Single(List(view).Items.Cast<ListViewItem>());
                 Assert.Equal(before, File.ReadAllBytes(DevFile));
             }

@@ -1,3 +1,4 @@
+using System;
 using System.IO.Ports;
 using System.Linq;
 using THMS;
@@ -49,6 +50,9 @@ namespace THMS.Tests
 
             Assert.Equal(new byte[] { 0x00, 0x00, 0x80, 0x3F }, CArithmetic.float2Byte(1.0f));
             Assert.Equal(new byte[] { 0x34, 0x12 }, CArithmetic.Value2Byte(0x1234));
+
+            object value = new TPCONValue();
+            Assert.ThrowsAny<ArgumentException>(() => CArithmetic.ArrayToStruct(new byte[] { 1, 2 }, ref value, 0));
         }
     }
 }

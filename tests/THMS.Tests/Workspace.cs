@@ -21,6 +21,7 @@ namespace THMS.Tests
     sealed class Workspace : IDisposable
     {
         public static readonly string DevFile = AppDomain.CurrentDomain.BaseDirectory + "DevInfo.xml";
+        public static readonly string ParamFile = AppDomain.CurrentDomain.BaseDirectory + "CommParam.xml";
         public readonly string Dir = Path.Combine(Path.GetTempPath(), "thms-" + Guid.NewGuid().ToString("N"));
         readonly string oldDir = Environment.CurrentDirectory;
         readonly List<Form> forms = new List<Form>();
@@ -31,6 +32,7 @@ namespace THMS.Tests
             Directory.CreateDirectory(Dir);
             Environment.CurrentDirectory = Dir;
             File.Delete(DevFile);
+            File.Delete(ParamFile);
             if (devices.Length > 0)
                 WriteDevices(devices.ToList());
             Form1.lDots = new List<DevInfo>();
@@ -64,7 +66,7 @@ namespace THMS.Tests
 
         public static CommParam ReadCommParam()
         {
-            using (var r = File.OpenRead("CommParam.xml"))
+            using (var r = File.OpenRead(ParamFile))
                 return (CommParam)new XmlSerializer(typeof(CommParam)).Deserialize(r);
         }
 
@@ -151,6 +153,7 @@ namespace THMS.Tests
             }
             Environment.CurrentDirectory = oldDir;
             File.Delete(DevFile);
+            File.Delete(ParamFile);
             Directory.Delete(Dir, true);
             Assert.False(ended, "the stand-in ended early");
         }
