@@ -4,19 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 namespace THMS {
-    internal static class Program {
-        [STAThread]
-        static void Main() {
-            Application.EnableVisualStyles();
-            Application.SetCompatibleTextRenderingDefault(false);
-            try {
-                Application.Run(new Form1());
-            } catch (Exception ex) {
-                MessageBox.Show(ex.Message);
-            }
-        }
-    }
-
     public partial class Real : Form {
         public static Color theColor;
         public static byte Count;
