@@ -81,16 +81,13 @@ namespace THMS
 
             if (k >= 0)
             {
-                // 5409.11432 equals mid_B_water * mid_T1 (17.885 * 273.16); it must change if
-                // either constant changes.
-                a = Math.Sqrt((k - mid_A_water) * (k - mid_A_water) - 4 * k * mid_C_water * (5409.114320000001 - k * mid_B_water));
+                a = Math.Sqrt((k - mid_A_water) * (k - mid_A_water) - 4 * k * mid_C_water * (mid_A_water * mid_T1 - k * mid_B_water));
 
                 Td = (mid_A_water - k - a) / (2 * k * mid_C_water);
             }
             else
             {
-                // 6452.58552 is the same product for the ice constants, 23.622 * 273.16.
-                a = Math.Sqrt((k - mid_A_ice) * (k - mid_A_ice) - 4 * k * mid_C_ice * (6452.5855200000005 - k * mid_B_ice));
+                a = Math.Sqrt((k - mid_A_ice) * (k - mid_A_ice) - 4 * k * mid_C_ice * (mid_A_ice * mid_T1 - k * mid_B_ice));
                 Td = (mid_A_ice - k - a) / (2 * k * mid_C_ice);
             }
 
