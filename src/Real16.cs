@@ -2186,8 +2186,8 @@ namespace THMS
 		{
 			// Seeded with placeholder values. ReadTH's out parameters overwrite them before any
 			// use.
-			short s16 = 10;
-			short s17 = 20;
+			short temp = 10;
+			short hum = 20;
 			int i = 0;
 			// A retry loop with a single attempt. Raising the bound adds retries, spaced 10 ms
 			// apart. After the loop, i equals the bound only when every attempt failed.
@@ -2195,10 +2195,10 @@ namespace THMS
 			{
 				// The stored m_ComPort plus one is what gets passed to Open. Baud rate and parity
 				// come from the shared Form1 settings and apply to every device.
-				if (!_comPort.Open(_ldot[(int)ptrComm].m_ComPort + 1, Form1._param.m_Baudrate, Form1._param.m_Parity))
+				if (!_comPort.Open(_ldot[ptrComm].m_ComPort + 1, Form1._param.m_Baudrate, Form1._param.m_Parity))
 				{
 					LBL_INFO.ForeColor = Color.Red;
-					LBL_INFO.Text = string.Format("{0}COM口错误.", _ldot[(int)ptrComm].strName);
+					LBL_INFO.Text = string.Format("{0}COM口错误.", _ldot[ptrComm].strName);
 					// If the port fails to open, the method skips to the next device and returns
 					// early. On that tick the frame is not redrawn and nothing is logged, and the
 					// last good values stay in lT and lH.
@@ -2214,10 +2214,10 @@ namespace THMS
 				_com_modbus.ComPort = _comPort;
 				// A return value of 1 is treated as success. Any other value counts as a failed
 				// attempt, and the stored readings are left unchanged.
-				if (_com_modbus.ReadTH((byte)_ldot[(int)ptrComm].s16Addr, out s16, out s17) == 1)
+				if (_com_modbus.ReadTH((byte)_ldot[ptrComm].s16Addr, out temp, out hum) == 1)
 				{
-					lT[(int)ptrComm] = s16;
-					lH[(int)ptrComm] = s17;
+					lT[ptrComm] = temp;
+					lH[ptrComm] = hum;
 					// The port is closed after every read, success or not, so each tick opens it
 					// afresh, possibly at a different port number for the next device.
 					_comPort.Close();
@@ -2230,7 +2230,7 @@ namespace THMS
 			// device below.
 			if (i == 1)
 			{
-				LBL_INFO.Text = string.Format("{0}通讯失败.", _ldot[(int)ptrComm].strName);
+				LBL_INFO.Text = string.Format("{0}通讯失败.", _ldot[ptrComm].strName);
 			}
 			else
 			{
@@ -2241,10 +2241,10 @@ namespace THMS
 				// folder the executable is in. One file is written per calendar day, named after
 				// the date.
 				string currentDirectory = Directory.GetCurrentDirectory();
-				string s18 = now.ToString("yyyy年MM月dd日");
-				s18 = "\\" + s18 + ".csv";
-				s18 = currentDirectory + s18;
-				toCsv(ptrComm, s18, now.ToString(" yyyy年MM月dd日 HH时mm分ss秒"));
+				string filename = now.ToString("yyyy年MM月dd日");
+				filename = "\\" + filename + ".csv";
+				filename = currentDirectory + filename;
+				toCsv(ptrComm, filename, now.ToString(" yyyy年MM月dd日 HH时mm分ss秒"));
 			}
 			// Advances after both success and read failure, so one silent device costs one tick
 			// per cycle and does not block the others.
@@ -2286,12 +2286,12 @@ namespace THMS
 			}
 			// The values are scaled from tenths, matching the screen. For example, a raw 653 is
 			// written as 65.3.
-			float temp = (float)(lT[(int)ptrComm] * 0.1);
-			float hum = (float)(lH[(int)ptrComm] * 0.1);
+			float temp = (float)(lT[ptrComm] * 0.1);
+			float hum = (float)(lH[ptrComm] * 0.1);
 			// Each row starts with a space before the name, and strTime also starts with a space.
 			// Fields are joined with commas without quoting, so a comma inside a name or ID shifts
 			// the columns.
-			text = " " + _ldot[(int)ptrComm].strName + "," + _ldot[(int)ptrComm].strDevID + "," + temp.ToString("F1") + "," + hum.ToString("F1") + "," + strTime;
+			text = " " + _ldot[ptrComm].strName + "," + _ldot[ptrComm].strDevID + "," + temp.ToString("F1") + "," + hum.ToString("F1") + "," + strTime;
 			streamWriter.WriteLine(text);
 			// The file is closed after each row so the log can be opened by other programs between
 			// ticks. If WriteLine throws, Close is not reached.
