@@ -212,10 +212,10 @@ namespace THMS
 
             short temp = 10;
             short humi = 20;
-            int ptr;
-            for (ptr = 0; ptr < 1; ptr++)
+            int ctrlTimes;
+            for (ctrlTimes = 0; ctrlTimes < 1; ctrlTimes++)
             {
-                // m_ComPort is stored with a +1 offset from the port number that Open expects.
+                // m_ComPort is the zero-based port index; Open takes the port number, one higher.
                 if (!_comPort.Open(_ldot[ptrComm].m_ComPort + 1, Form1._param.m_Baudrate, Form1._param.m_Parity))
                 {
                     LBL_INFO.ForeColor = Color.Red;
@@ -239,16 +239,16 @@ namespace THMS
                     lH[ptrComm] = humi;
                     _comPort.Close();
 
-                    // The break leaves ptr below 1, which the check after the loop reads as
+                    // The break leaves ctrlTimes below 1, which the check after the loop reads as
                     // success.
                     break;
                 }
                 _comPort.Close();
                 System.Threading.Thread.Sleep(10);
             }
-            // ptr reaches 1 only when the single attempt failed. A failed read is reported but is
-            // not logged.
-            if (ptr == 1)
+            // ctrlTimes reaches 1 only when the single attempt failed. A failed read is reported
+            // but is not logged.
+            if (ctrlTimes == 1)
             {
                 LBL_INFO.Text = string.Format("{0}通讯失败.", _ldot[ptrComm].strName);
             }
