@@ -19,7 +19,7 @@ namespace THMS
             for (int i = 0; i < len; i++)
             {
                 Calc = (UInt16)((uchCRCHi * 256) + uchCRCLo);
-                tmp = (UInt16)buf[i];
+                tmp = buf[i];
                 for (int j = 0; j < 8; j++)
                 {
                     // The sum is 1 only when the low bits differ, which makes it an XOR of the
@@ -34,8 +34,7 @@ namespace THMS
                 uchCRCHi = (byte)(Calc / 256);
                 uchCRCLo = (byte)(Calc % 256);
             }
-            UInt16 res = (UInt16)((UInt16)(uchCRCHi) * 256 + uchCRCLo);
-            return res;
+            return (UInt16)(uchCRCHi * 256 + uchCRCLo);
         }
 
         /// <summary>
@@ -46,7 +45,6 @@ namespace THMS
         {
             byte ucLRC = 0;
             byte i = 0;
-            ucLRC = 0;
             for (; i < len; i++)
             {
                 ucLRC += buf[i];
@@ -63,9 +61,8 @@ namespace THMS
         {
             // Byte order follows the TPCONValue overlay, so on a little-endian host bytes[0] is
             // the least significant byte.
-            byte[] bytes = null;
             TPCONValue tpv = new TPCONValue();
-            bytes = new byte[4];
+            byte[] bytes = new byte[4];
             tpv.f = dat;
             bytes[0] = tpv.b0;
             bytes[1] = tpv.b1;
@@ -80,9 +77,8 @@ namespace THMS
         /// <returns></returns>
         public static byte[] Value2Byte(Int16 dat)
         {
-            byte[] bytes = null;
             TPCONValue tpv = new TPCONValue();
-            bytes = new byte[2];
+            byte[] bytes = new byte[2];
             tpv.i16 = dat;
             bytes[0] = tpv.b0;
             bytes[1] = tpv.b1;

@@ -204,9 +204,7 @@ namespace THMS
             w_Cmd[4] = 0x00;
             w_Cmd[5] = 0x06;    //寄存器个数
             w_Cmd[6] = 0x0C;    //12个数据
-            byte[] bytes = new byte[2];
-            
-            bytes = BitConverter.GetBytes(devInfo.s16TempModify);        //0
+            byte[] bytes = BitConverter.GetBytes(devInfo.s16TempModify);        //0
 
             // BitConverter gives host order, so bytes[1] is sent first to put the high byte on the
             // wire.
@@ -284,8 +282,7 @@ namespace THMS
             w_Cmd[5] = 0x01;    //寄存器个数
             w_Cmd[6] = 0x02;    //2个数据
             
-            byte[] bytes = new byte[2];
-            bytes = BitConverter.GetBytes(addrmodify);        //0
+            byte[] bytes = BitConverter.GetBytes(addrmodify);        //0
 
             w_Cmd[7] = bytes[1];
             w_Cmd[8] = bytes[0];

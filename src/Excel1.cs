@@ -34,8 +34,7 @@ namespace THMS
                excelApp.Visible = false;
                excelApp.Application.Workbooks.Add(true);
                //宣告左上角座標為(1,1)
-               int x = 0;
-               for (x = 0; x < lv.Columns.Count; x++)
+               for (int x = 0; x < lv.Columns.Count; x++)
                {
                    excelApp.Cells[1, x + 1] = lv.Columns[x].HeaderText;
 

@@ -1072,18 +1072,18 @@ namespace THMS
         {
             if (listView1.SelectedItems != null && listView1.SelectedItems.Count > 0)
             {
-                TB_NAME.Text = listView1.SelectedItems[0].SubItems[0].Text.ToString();
-                TB_NUM.Text = listView1.SelectedItems[0].SubItems[1].Text.ToString();
-                TB_ADDR.Text = listView1.SelectedItems[0].SubItems[2].Text.ToString();
-                TB_TEMP.Text = listView1.SelectedItems[0].SubItems[3].Text.ToString();
-                TB_HUM.Text = listView1.SelectedItems[0].SubItems[4].Text.ToString();
-                TB_TL.Text = listView1.SelectedItems[0].SubItems[5].Text.ToString();
-                TB_TH.Text = listView1.SelectedItems[0].SubItems[6].Text.ToString();
-                TB_HL.Text = listView1.SelectedItems[0].SubItems[7].Text.ToString();
-                TB_HH.Text = listView1.SelectedItems[0].SubItems[8].Text.ToString();
+                TB_NAME.Text = listView1.SelectedItems[0].SubItems[0].Text;
+                TB_NUM.Text = listView1.SelectedItems[0].SubItems[1].Text;
+                TB_ADDR.Text = listView1.SelectedItems[0].SubItems[2].Text;
+                TB_TEMP.Text = listView1.SelectedItems[0].SubItems[3].Text;
+                TB_HUM.Text = listView1.SelectedItems[0].SubItems[4].Text;
+                TB_TL.Text = listView1.SelectedItems[0].SubItems[5].Text;
+                TB_TH.Text = listView1.SelectedItems[0].SubItems[6].Text;
+                TB_HL.Text = listView1.SelectedItems[0].SubItems[7].Text;
+                TB_HH.Text = listView1.SelectedItems[0].SubItems[8].Text;
                 for (int i = 0; i < _ldot.Count; i++)
                 {
-                    if (_ldot[i].s16Addr.ToString() == listView1.SelectedItems[0].SubItems[2].Text.ToString())
+                    if (_ldot[i].s16Addr.ToString() == listView1.SelectedItems[0].SubItems[2].Text)
                     {
                         CB_PORT.SelectedIndex = _ldot[i].m_ComPort;
                         break;
